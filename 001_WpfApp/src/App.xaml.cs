@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace WpfApp {
+    public partial class App : Application {
+    }
+}

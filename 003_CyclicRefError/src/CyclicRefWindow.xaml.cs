@@ -1,0 +1,16 @@
+using System.Windows;
+
+namespace CyclicRefError
+{
+    /// <summary>
+    /// Interaction logic for CyclicRefWindow.xaml
+    /// </summary>
+    public partial class CyclicRefWindow : Window
+    {
+        public CyclicRefWindow()
+        {
+            // Builds the window from CyclicRefWindow.xaml; the window starts empty.
+            InitializeComponent();
+        }
+    }
+}
