@@ -9,7 +9,7 @@ namespace CyclicRefError
     {
         public CyclicRefWindow()
         {
-            // Builds the window from CyclicRefWindow.xaml; the window starts empty.
+            // Builds the window from CyclicRefWindow.xaml: one tab for each item of TabList.
             InitializeComponent();
         }
     }

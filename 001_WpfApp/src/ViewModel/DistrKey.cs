@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using CyclicRefError;
 
 namespace WpfApp.ViewModel {
     /// <summary>
