@@ -1,6 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Threading;
@@ -12,7 +10,7 @@ namespace ChartError
 	/// </summary>
 	public abstract class BaseObject : INotifyPropertyChanged
 	{
-		private PropertyChangedEventHandler PropertyChanged2;
+		private PropertyChangedEventHandler _PropertyChanged;
 		#region INotifyPropertyChanged Members
 
 		/// <summary>
@@ -23,27 +21,27 @@ namespace ChartError
 		{
 			add
 			{
-				PropertyChangedEventHandler handler2;
-				PropertyChangedEventHandler handler = PropertyChanged2;
+				PropertyChangedEventHandler expected;
+				PropertyChangedEventHandler current = _PropertyChanged;
 				do
 				{
-					handler2 = handler;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(handler2, value);
-					handler = Interlocked.CompareExchange(ref PropertyChanged2, value2, handler2);
+					expected = current;
+					PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Combine(expected, value);
+					current = Interlocked.CompareExchange(ref _PropertyChanged, combined, expected);
 				}
-				while (handler != handler2);
+				while (current != expected);
 			}
 			remove
 			{
-				PropertyChangedEventHandler handler2;
-				PropertyChangedEventHandler handler = PropertyChanged2;
+				PropertyChangedEventHandler expected;
+				PropertyChangedEventHandler current = _PropertyChanged;
 				do
 				{
-					handler2 = handler;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(handler2, value);
-					handler = Interlocked.CompareExchange(ref PropertyChanged2, value2, handler2);
+					expected = current;
+					PropertyChangedEventHandler remaining = (PropertyChangedEventHandler)Delegate.Remove(expected, value);
+					current = Interlocked.CompareExchange(ref _PropertyChanged, remaining, expected);
 				}
-				while (handler != handler2);
+				while (current != expected);
 			}
 		}
 
@@ -60,7 +58,7 @@ namespace ChartError
 		{
 			// Copied to a local first so a handler removed on another thread after the null check
 			// cannot cause a null call.
-			PropertyChangedEventHandler propertyChanged = this.PropertyChanged2;
+			PropertyChangedEventHandler propertyChanged = this._PropertyChanged;
 			if (propertyChanged != null)
 			{
 				propertyChanged(this, new PropertyChangedEventArgs(propertyName));
@@ -72,8 +70,7 @@ namespace ChartError
 		{
 			// Skips the notification only when both values are non-null and equal; assigning null
 			// to null still notifies.
-			bool flag = currentValue != null && newValue != null && currentValue.Equals(newValue);
-			if (!flag)
+			if (!(currentValue != null && newValue != null && currentValue.Equals(newValue)))
 			{
 				currentValue = newValue;
 				this.OnPropertyChanged(propertyName);
@@ -85,8 +82,7 @@ namespace ChartError
 		{
 			// With checkEquality false the value is always assigned and the notification always
 			// raised.
-			bool flag = checkEquality && currentValue != null && newValue != null && currentValue.Equals(newValue);
-			if (!flag)
+			if (!(checkEquality && currentValue != null && newValue != null && currentValue.Equals(newValue)))
 			{
 				currentValue = newValue;
 				this.OnPropertyChanged(propertyName);
