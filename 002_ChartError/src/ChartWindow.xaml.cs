@@ -22,12 +22,10 @@ namespace ChartError
 
 		private void buttonChange_Click(object sender, RoutedEventArgs e)
 		{
-			bool flag = this._ViewModel == null;
-			if (flag)
+			if (this._ViewModel == null)
 			{
-				this._ViewModel = ((sender as Button).DataContext as ChartViewModel);
-				flag = (this._ViewModel == null);
-				if (flag)
+				this._ViewModel = (sender as Button).DataContext as ChartViewModel;
+				if (this._ViewModel == null)
 				{
 					return;
 				}
