@@ -1,15 +1,17 @@
+using System.Collections.ObjectModel;
+
 namespace ChartError.ViewModel
 {
     public class ChartViewModel : BaseObject
     {
-        private System.Collections.ObjectModel.ObservableCollection<ChartData> _ChartDataList;
+        private ObservableCollection<ChartData> _ChartDataList;
 
         public ChartViewModel()
         {
             this._ChartDataList = ChartData.GetKeys();
         }
 
-        public System.Collections.ObjectModel.ObservableCollection<ChartData> ChartDataList
+        public ObservableCollection<ChartData> ChartDataList
         {
             get
             {
@@ -19,7 +21,7 @@ namespace ChartError.ViewModel
             {
                 // Replacing the list notifies only when the new collection is a different object;
                 // Equals on a collection compares references.
-                base.SetProperty("ChartDataList", value, ref  this._ChartDataList);
+                base.SetProperty("ChartDataList", value, ref this._ChartDataList);
             }
         }
 
@@ -86,19 +88,19 @@ namespace ChartError.ViewModel
         /// Builds a new collection on each call, so every view model gets its own nine items with
         /// Ids 1 to 9.
         /// </summary>
-        public static System.Collections.ObjectModel.ObservableCollection<ChartData> GetKeys()
+        public static ObservableCollection<ChartData> GetKeys()
         {
-            System.Collections.ObjectModel.ObservableCollection<ChartData> Chart_Data = new System.Collections.ObjectModel.ObservableCollection<ChartData>();
-            Chart_Data.Add(new ChartData(1, "Item 1", 4));
-            Chart_Data.Add(new ChartData(2, "Item 2", 5));
-            Chart_Data.Add(new ChartData(3, "Item 3", 2));
-            Chart_Data.Add(new ChartData(4, "Item 4", 9));
-            Chart_Data.Add(new ChartData(5, "Item 5", 1));
-            Chart_Data.Add(new ChartData(6, "Item 6", 2));
-            Chart_Data.Add(new ChartData(7, "Item 7", 10));
-            Chart_Data.Add(new ChartData(8, "Item 8", 4));
-            Chart_Data.Add(new ChartData(9, "Item 9", 8));
-            return Chart_Data;
+            ObservableCollection<ChartData> chartDataList = new ObservableCollection<ChartData>();
+            chartDataList.Add(new ChartData(1, "Item 1", 4));
+            chartDataList.Add(new ChartData(2, "Item 2", 5));
+            chartDataList.Add(new ChartData(3, "Item 3", 2));
+            chartDataList.Add(new ChartData(4, "Item 4", 9));
+            chartDataList.Add(new ChartData(5, "Item 5", 1));
+            chartDataList.Add(new ChartData(6, "Item 6", 2));
+            chartDataList.Add(new ChartData(7, "Item 7", 10));
+            chartDataList.Add(new ChartData(8, "Item 8", 4));
+            chartDataList.Add(new ChartData(9, "Item 9", 8));
+            return chartDataList;
         }
 
 
